@@ -22,16 +22,15 @@ namespace RemoveDublicatesTest
             string y2 = "";
             bool b = false;
 
-            // Matches when the escaped y occurs anywhere in x, not only as the whole line; an
-            // empty y matches every x.
-            b = Regex.IsMatch(x, Regex.Escape(y));
+            // Matches only when the escaped y is the whole of x, so lines are compared as a whole.
+            b = Regex.IsMatch(x, @"\A" + Regex.Escape(y) + @"\z");
 
             //case
             if (options.HasFlag(RemoveDublicates.RemoveDuplicatesOptions.IgnoreCase))
             {
                 if(!b)
                 {
-                    b = Regex.IsMatch(x, Regex.Escape(y), RegexOptions.IgnoreCase);
+                    b = Regex.IsMatch(x, @"\A" + Regex.Escape(y) + @"\z", RegexOptions.IgnoreCase);
                 }
             }
 
@@ -40,12 +39,12 @@ namespace RemoveDublicatesTest
             {
                 if(!b)
                 {
-                    // Strips leading and trailing spaces and tabs only, then repeats the substring
+                    // Strips leading and trailing spaces and tabs only, then repeats the whole-line
                     // check.
                     x2 = Regex.Replace(x, @"^[ \t]+|[ \t]+$", "");
                     y2 = Regex.Replace(y, @"^[ \t]+|[ \t]+$", "");
 
-                    b = Regex.IsMatch(x2, Regex.Escape(y2));
+                    b = Regex.IsMatch(x2, @"\A" + Regex.Escape(y2) + @"\z");
                 }
             }
 
@@ -59,7 +58,7 @@ namespace RemoveDublicatesTest
                     x2 = Regex.Replace(x, @"[ \t]*", " ");
                     y2 = Regex.Replace(y, @"[ \t]*", " ");
                 
-                    b = Regex.IsMatch(x2, Regex.Escape(y2));
+                    b = Regex.IsMatch(x2, @"\A" + Regex.Escape(y2) + @"\z");
                 }
             }
 
@@ -73,7 +72,7 @@ namespace RemoveDublicatesTest
                     x2 = Regex.Replace(x, @"[ \t]*", "");
                     y2 = Regex.Replace(y, @"[ \t]*", "");
                 
-                    b = Regex.IsMatch(x2, Regex.Escape(y2));
+                    b = Regex.IsMatch(x2, @"\A" + Regex.Escape(y2) + @"\z");
                 }
             }
 

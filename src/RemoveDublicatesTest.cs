@@ -22,7 +22,7 @@ namespace RemoveDublicatesTest
 
         private void RemoveDublicatesButton_Click(object sender, EventArgs e)
         {
-            // Zero means no option, so an exact substring match is the only check.
+            // Zero means no option, so an exact whole-line match is the only check.
             RemoveDublicates.RemoveDuplicatesOptions options = 0;
 
             if(IgnoreCaseCheckBox.Checked)
